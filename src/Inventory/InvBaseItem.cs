@@ -1,0 +1,8 @@
+namespace Inventory
+{
+	public class InvBaseItem
+	{
+		public int minItemLevel;
+		public int maxItemLevel;
+	}
+}
